@@ -187,9 +187,10 @@ namespace Android.Runtime {
 		/// </summary>
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters)
 		{
-			while (type.GetCustomAttribute<RegisterAttribute> (false) == null)
+			RegisterAttribute register;
+			while ((register = type.GetCustomAttribute<RegisterAttribute> (false)) == null)
 				type = type.BaseType;
-			IntPtr jclass = Env.FindClass (type.GetCustomAttribute<RegisterAttribute> (false).Name).Handle;
+			IntPtr jclass = Env.FindClass (register.Name).Handle;
 			try {
 				return StartCreateInstance (jclass, IntPtr.Zero, constructorParameters);
 			} finally {

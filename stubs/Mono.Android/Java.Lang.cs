@@ -21,8 +21,12 @@ namespace Java.Lang {
 
 		public IntPtr Handle { get; private set; }
 
-		protected virtual IntPtr ThresholdClass {
+		static IntPtr class_ref {
 			get { return JNIEnv.FindClass ("java/lang/Object", ref java_class_handle); }
+		}
+
+		protected virtual IntPtr ThresholdClass {
+			get { return class_ref; }
 		}
 
 		protected virtual Type ThresholdType {
@@ -77,7 +81,7 @@ namespace Java.Lang {
 		public override string ToString ()
 		{
 			if (id_toString == IntPtr.Zero)
-				id_toString = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Object", ref java_class_handle), "toString", "()Ljava/lang/String;");
+				id_toString = JNIEnv.GetMethodID (class_ref, "toString", "()Ljava/lang/String;");
 			return CallStringMethod (Handle, id_toString);
 		}
 
