@@ -282,8 +282,8 @@ namespace Java.Interop {
 		{
 			if (package_com_norderel_androidanimations_library_specials_in_mappings == null) {
 				package_com_norderel_androidanimations_library_specials_in_mappings = new string[] {
-					"com/norderel/androidanimations/library/specials/in/DropOutAnimator:AndroidViewAnimations.Specials.Out.DropOutAnimator",
-					"com/norderel/androidanimations/library/specials/in/LandingAnimator:AndroidViewAnimations.Specials.Out.LandingAnimator",
+					"com/norderel/androidanimations/library/specials/in/DropOutAnimator:AndroidViewAnimations.Specials.In.DropOutAnimator",
+					"com/norderel/androidanimations/library/specials/in/LandingAnimator:AndroidViewAnimations.Specials.In.LandingAnimator",
 				};
 			}
 			// The managed names written after the colon are passed to Type.GetType exactly as they
@@ -300,7 +300,7 @@ namespace Java.Interop {
 		{
 			if (package_com_norderel_androidanimations_library_specials_out_mappings == null) {
 				package_com_norderel_androidanimations_library_specials_out_mappings = new string[] {
-					"com/norderel/androidanimations/library/specials/out/TakingOffAnimator:AndroidViewAnimations.Specials.In.TakingOffAnimator",
+					"com/norderel/androidanimations/library/specials/out/TakingOffAnimator:AndroidViewAnimations.Specials.Out.TakingOffAnimator",
 				};
 			}
 			// As with the other packages, the array is built once and then reused.
