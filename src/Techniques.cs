@@ -907,7 +907,7 @@ namespace AndroidViewAnimations {
 			// result with TransferLocalRef. A Java enum's valueOf matches constant names exactly,
 			// including case. "SlideInLeft" gives the same constant as the SlideInLeft property,
 			// while "slideinleft" matches none and the Java call fails instead of returning.
-			global::AndroidViewAnimations.Techniques __ret = global::Java.Lang.Object.GetObject<global::AndroidViewAnimations.Techniques> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_nameValue)), JniHandleOwnership.TransferLocalRef);;
+			global::AndroidViewAnimations.Techniques __ret = global::Java.Lang.Object.GetObject<global::AndroidViewAnimations.Techniques> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_nameValue)), JniHandleOwnership.TransferLocalRef);
 			// Frees the temporary Java string only after the call has returned and its result is
 			// wrapped; freeing it earlier would pass a dead reference to valueOf. The returned
 			// constant is a separate Java object and is not affected by this release.
